@@ -112,7 +112,7 @@ namespace RMS.Utility.HashPassword
 
         public ulong GetUInt64(ulong minValue, ulong maxValue)
         {
-            return (ulong)(GetUInt(64, (long)minValue, (long)maxValue) + long.MaxValue + 1);
+            return (ulong)(GetUInt(64, (long)(minValue - long.MaxValue - 1), (long)(maxValue - long.MaxValue - 1)) + long.MaxValue + 1);
         }
 
         public float GetSingle()
@@ -194,10 +194,10 @@ namespace RMS.Utility.HashPassword
                 result = unchecked((long)uresult);
             }
 
-            // The draw is reinterpreted as signed, so the remainder may be negative, and Math.Abs
-            // folds it into [0, span); e.g. min 1, max 7 and a draw of 20 give 20 % 6 = 2, so the
-            // result is 3.
-            return minValue + Math.Abs((result % (maxValue - minValue)));
+            // The remainder is taken in unsigned arithmetic, so it lies in [0, span) even for a
+            // span wider than long.MaxValue; e.g. min 1, max 7 and a draw of 20 give 20 % 6 = 2, so
+            // the result is 3.
+            return unchecked(minValue + (long)((ulong)result % (ulong)(maxValue - minValue)));
         }
 
         /// <summary>
