@@ -40,9 +40,56 @@ namespace RMS.Utility.Tests
         }
 
         [Fact]
-        public void Generate_WithNoMinimumIsEmpty()
+        public void Generate_MeetsMinimumsAboveTheBudgetShare()
         {
-            Assert.Equal(string.Empty, new PasswordGenerator().Generate());
+            // A budget of 8 gives 8 / 3 = 2, below each minimum of 3.
+            var generator = new PasswordGenerator
+            {
+                MaximumLength = 9,
+                MinimumLowerChars = 3,
+                MinimumUpperChars = 3,
+                MinimumNumberChars = 3,
+                MinimumSpecialChars = 3
+            };
+
+            var password = generator.Generate();
+
+            Assert.Equal(12, password.Length);
+            Assert.Equal(3, password.Count(Digits.Contains));
+        }
+
+        [Fact]
+        public void Generate_WithNoMinimumFillsTheLengthBudget()
+        {
+            for (var i = 0; i < 20; i++)
+            {
+                var password = new PasswordGenerator().Generate();
+
+                Assert.InRange(password.Length, 8, 127);
+                Assert.All(password, c => Assert.Contains(c, Lower + Upper + Digits + Special));
+            }
+        }
+
+        [Fact]
+        public void Generate_DrawsTheWholeSet()
+        {
+            // A budget of 30 gives exactly 9 digits of the class's own.
+            var generator = new PasswordGenerator { MinimumLength = 30, MaximumLength = 31, MinimumNumberChars = 9 };
+            var digits = string.Concat(Enumerable.Range(0, 50).SelectMany(_ => generator.Generate().Where(Digits.Contains)));
+
+            // The last digit of the set is drawn about as often as any other.
+            Assert.True(digits.Count(c => c == '0') > digits.Length / 20, digits);
+        }
+
+        [Fact]
+        public void Generate_WithEqualLengthsShufflesAFixedLength()
+        {
+            var generator = new PasswordGenerator { MinimumLength = 12, MaximumLength = 12, MinimumUpperChars = 3 };
+            var passwords = Enumerable.Range(0, 20).Select(_ => generator.Generate()).ToList();
+
+            Assert.All(passwords, p => Assert.Equal(12, p.Length));
+            // The three uppercase letters are appended first; the shuffle must move them.
+            Assert.Contains(passwords, p => !p.Take(3).All(Upper.Contains));
         }
 
         [Fact]

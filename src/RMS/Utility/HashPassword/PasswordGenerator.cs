@@ -22,8 +22,9 @@ namespace RMS.Utility.HashPassword
         /// <summary>
         /// The Int16, Int32, Int64, UInt16 and UInt32 overloads pass their bounds to the private
         /// range draw and cast back, so results lie in [minValue, maxValue) and the upper bound is
-        /// never returned; single-argument forms use zero as the lower bound and no-argument forms
-        /// use the type's MaxValue as the excluded upper bound.
+        /// never returned, except that equal bounds return minValue; single-argument forms use zero
+        /// as the lower bound and no-argument forms use the type's MaxValue as the excluded upper
+        /// bound.
         /// </summary>
         public short GetInt16()
         {
@@ -173,12 +174,14 @@ namespace RMS.Utility.HashPassword
 
         /// <summary>
         /// Maps a raw draw of bitCount bits onto [minValue, maxValue), with the span maxValue -
-        /// minValue as the modulus.
+        /// minValue as the modulus; equal bounds return minValue, as GetDouble does.
         /// </summary>
         private long GetUInt(int bitCount, long minValue, long maxValue)
         {
             if (minValue > maxValue)
                 throw new ArgumentException(nameof(minValue), nameof(maxValue));
+            if (minValue == maxValue)
+                return minValue;
 
             long result;
             unchecked
@@ -293,50 +296,50 @@ namespace RMS.Utility.HashPassword
 
             var cryptoRandom = new CryptoRandom();
 
-            // random is the length budget: it sizes the builder and caps each class count below
-            // random / 3, but the returned length is the sum of the class counts, not this value.
+            // random is the length budget: it sizes the builder, caps each class count below
+            // random / 3, and is the returned length unless the class counts add up to more.
             var random = cryptoRandom.GetInt32(MinimumLength, MaximumLength);
 
-            // A class whose minimum is 0 gets no characters; otherwise its count is drawn from
-            // [minimum, random / 3), e.g. a budget of 30 with MinimumNumberChars 2 gives 2 to 9
-            // digits, and with every minimum at 0 the result is an empty string.
-            var generatedNumbers = MinimumNumberChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumNumberChars, random / 3);
-            var generatedSpecialChars = MinimumSpecialChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumSpecialChars, random / 3);
+            // A class whose minimum is 0 gets no characters of its own; otherwise its count is drawn
+            // from [minimum, random / 3), e.g. a budget of 30 with MinimumNumberChars 2 gives 2 to 9
+            // digits, and a minimum at or above random / 3 is taken as it is.
+            var generatedNumbers = MinimumNumberChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumNumberChars, Math.Max(random / 3, MinimumNumberChars + 1));
+            var generatedSpecialChars = MinimumSpecialChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumSpecialChars, Math.Max(random / 3, MinimumSpecialChars + 1));
 
-            var generatedUpperChars = MinimumUpperChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumUpperChars, random / 3);
-            var generatedLowerChars = MinimumLowerChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumLowerChars, random / 3);
+            var generatedUpperChars = MinimumUpperChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumUpperChars, Math.Max(random / 3, MinimumUpperChars + 1));
+            var generatedLowerChars = MinimumLowerChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumLowerChars, Math.Max(random / 3, MinimumLowerChars + 1));
 
             var totalCalculated = generatedNumbers + generatedSpecialChars + generatedUpperChars + generatedLowerChars;
 
             var data = new StringBuilder(random);
-            // Classes are appended in a fixed order, lowercase first, and the reordering on return
-            // removes that grouping.
+            // Classes are appended in a fixed order, lowercase first, then the rest of the budget
+            // from all four sets, and the reordering on return removes that grouping.
             data.Append(lowerCase, generatedLowerChars, cryptoRandom);
             data.Append(upperCase, generatedUpperChars, cryptoRandom);
             data.Append(numbers, generatedNumbers, cryptoRandom);
             data.Append(special, generatedSpecialChars, cryptoRandom);
+            data.Append(lowerCase + upperCase + numbers + special, random - totalCalculated, cryptoRandom);
 
-            // OrderBy computes one fresh random key per character and sorts stably, so characters
-            // with equal keys keep their relative order.
-            return string.Concat(data.ToString().OrderBy(o => cryptoRandom.GetInt32(MinimumLength, MaximumLength)));
+            // OrderBy computes one fresh random key per character from [0, int.MaxValue) and sorts
+            // stably, so the rare characters with equal keys keep their relative order.
+            return string.Concat(data.ToString().OrderBy(o => cryptoRandom.GetInt32()));
         }
     }
 
     internal static class StringBuilderExtensions
     {
         /// <summary>
-        /// Appends at most length characters and never more than source.Length; pick k (from 0)
-        /// takes an index in [0, source.Length - k), so later picks come from a shrinking prefix
-        /// and characters may repeat, e.g. three digits draw from [0,10), [0,9), [0,8); a null or
-        /// empty source appends nothing.
+        /// Appends length characters, or none when length is zero or negative; each pick takes an
+        /// index in [0, source.Length), so characters may repeat, e.g. three digits each draw from
+        /// [0,10); a null or empty source appends nothing.
         /// </summary>
         public static StringBuilder Append(this StringBuilder data, string source, int length, CryptoRandom random)
         {
             if (string.IsNullOrEmpty(source))
                 return data;
 
-            for (var i = source.Length; i > 0 && length > 0; i--, length--)
-                data.Append(source[random.GetInt32(i)]);
+            for (; length > 0; length--)
+                data.Append(source[random.GetInt32(source.Length)]);
 
             return data;
         }
