@@ -183,24 +183,21 @@ namespace RMS.Utility.HashPassword
             if (minValue == maxValue)
                 return minValue;
 
-            long result;
+            ulong uresult;
             unchecked
             {
-                ulong uresult;
-                // tmp is ulong.MaxValue modulo the span, and draws in the top tmp values of the
-                // ulong range are rejected and redrawn; e.g. a span of 6 gives tmp 3.
-                var tmp = (ulong)unchecked((long)(ulong.MaxValue % ((ulong)(maxValue - minValue))));
+                // rejectedCount is ulong.MaxValue modulo the span, and draws in the top rejectedCount
+                // values of the ulong range are rejected and redrawn; e.g. a span of 6 gives 3.
+                var rejectedCount = ulong.MaxValue % (ulong)(maxValue - minValue);
                 do
                     uresult = GetUInt(bitCount);
-                while (uresult > ulong.MaxValue - tmp);
-
-                result = unchecked((long)uresult);
+                while (uresult > ulong.MaxValue - rejectedCount);
             }
 
             // The remainder is taken in unsigned arithmetic, so it lies in [0, span) even for a
             // span wider than long.MaxValue; e.g. min 1, max 7 and a draw of 20 give 20 % 6 = 2, so
             // the result is 3.
-            return unchecked(minValue + (long)((ulong)result % (ulong)(maxValue - minValue)));
+            return unchecked(minValue + (long)(uresult % (ulong)(maxValue - minValue)));
         }
 
         /// <summary>
