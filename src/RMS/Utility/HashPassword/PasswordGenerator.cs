@@ -289,33 +289,33 @@ namespace RMS.Utility.HashPassword
             const string lowerCase = "abcdefghijklmnopqrstuvwxyz"; //26
             const string upperCase = "ABCDEFGHIJKLMNOPQRSTUVWXYZ"; //26
             const string numbers = "1234567890"; //10
-            const string special = "|!@#$%^&*?"; //9 ! | # $ % & * ? ~ ^ @ (space)
+            const string special = "|!@#$%^&*?"; //10 ! | # $ % & * ? ~ ^ @ (space)
 
             var cryptoRandom = new CryptoRandom();
 
-            // random is the length budget: it sizes the builder, caps each class count below
-            // random / 3, and is the returned length unless the class counts add up to more.
-            var random = cryptoRandom.GetInt32(MinimumLength, MaximumLength);
+            // length is the budget: it sizes the builder, caps each class count below
+            // length / 3, and is the returned length unless the class counts add up to more.
+            var length = cryptoRandom.GetInt32(MinimumLength, MaximumLength);
 
             // A class whose minimum is 0 gets no characters of its own; otherwise its count is drawn
-            // from [minimum, random / 3), e.g. a budget of 30 with MinimumNumberChars 2 gives 2 to 9
-            // digits, and a minimum at or above random / 3 is taken as it is.
-            var generatedNumbers = MinimumNumberChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumNumberChars, Math.Max(random / 3, MinimumNumberChars + 1));
-            var generatedSpecialChars = MinimumSpecialChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumSpecialChars, Math.Max(random / 3, MinimumSpecialChars + 1));
+            // from [minimum, length / 3), e.g. a budget of 30 with MinimumNumberChars 2 gives 2 to 9
+            // digits, and a minimum at or above length / 3 is taken as it is.
+            var generatedNumbers = MinimumNumberChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumNumberChars, Math.Max(length / 3, MinimumNumberChars + 1));
+            var generatedSpecialChars = MinimumSpecialChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumSpecialChars, Math.Max(length / 3, MinimumSpecialChars + 1));
 
-            var generatedUpperChars = MinimumUpperChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumUpperChars, Math.Max(random / 3, MinimumUpperChars + 1));
-            var generatedLowerChars = MinimumLowerChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumLowerChars, Math.Max(random / 3, MinimumLowerChars + 1));
+            var generatedUpperChars = MinimumUpperChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumUpperChars, Math.Max(length / 3, MinimumUpperChars + 1));
+            var generatedLowerChars = MinimumLowerChars == 0 ? 0 : cryptoRandom.GetInt32(MinimumLowerChars, Math.Max(length / 3, MinimumLowerChars + 1));
 
             var totalCalculated = generatedNumbers + generatedSpecialChars + generatedUpperChars + generatedLowerChars;
 
-            var data = new StringBuilder(random);
+            var data = new StringBuilder(length);
             // Classes are appended in a fixed order, lowercase first, then the rest of the budget
             // from all four sets, and the reordering on return removes that grouping.
             data.Append(lowerCase, generatedLowerChars, cryptoRandom);
             data.Append(upperCase, generatedUpperChars, cryptoRandom);
             data.Append(numbers, generatedNumbers, cryptoRandom);
             data.Append(special, generatedSpecialChars, cryptoRandom);
-            data.Append(lowerCase + upperCase + numbers + special, random - totalCalculated, cryptoRandom);
+            data.Append(lowerCase + upperCase + numbers + special, length - totalCalculated, cryptoRandom);
 
             // OrderBy computes one fresh random key per character from [0, int.MaxValue) and sorts
             // stably, so the rare characters with equal keys keep their relative order.
