@@ -53,7 +53,7 @@ namespace RMS.Utility.HashPassword
 
             // The stored form is pbkdf2:100000:<salt base64>:<hash base64>, and because the
             // iteration count travels with the hash, strings made under other counts still verify.
-            return string.Join(Separator.ToString(), Code, _iterations, Convert.ToBase64String(salt), Convert.ToBase64String(hash));
+            return string.Join(Separator, Code, _iterations, Convert.ToBase64String(salt), Convert.ToBase64String(hash));
         }
 
         /// <summary>
